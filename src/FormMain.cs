@@ -76,9 +76,7 @@ namespace XmlJsonTest
         {
             try
             {
-                // Parse only accepts an object at the root, so a top-level JSON array throws and
-                // is reported below.
-                JObject node = JObject.Parse(txtJSonSource.Text);
+                JToken node = JToken.Parse(txtJSonSource.Text);
                 IEnumerable<JToken> r = node.SelectTokens(txtJPath.Text);
                 if (r.Count() > 0)
                 {

@@ -36,6 +36,12 @@ namespace XmlJsonTest.Tests
         }
 
         [Fact]
+        public void JPathOnAnArrayRoot()
+        {
+            Assert.Equal("b", JPath("txtJSonSource", "[{\"name\":\"a\"},{\"name\":\"b\"}]", "txtJPath", "$[1].name"));
+        }
+
+        [Fact]
         public void NoMatchEmptiesTheResultBox()
         {
             Assert.Equal("", XPath("txtXPathResult", "old", "txtXPath", "/global:bookstore/global:magazine"));
