@@ -25,9 +25,9 @@ namespace XmlJsonTest
         {
             try
             {
-                using (StringReader stream = new StringReader(txtXmlSource.Text))
+                using (StringReader reader = new StringReader(txtXmlSource.Text))
                 {
-                    XPathDocument document = new XPathDocument(stream);
+                    XPathDocument document = new XPathDocument(reader);
                     XPathNavigator navigator = document.CreateNavigator();
 
                     XmlNamespaceManager manager = new XmlNamespaceManager(navigator.NameTable);
@@ -77,10 +77,10 @@ namespace XmlJsonTest
             try
             {
                 JToken node = JToken.Parse(txtJSonSource.Text);
-                IEnumerable<JToken> r = node.SelectTokens(txtJPath.Text);
-                if (r.Count() > 0)
+                IEnumerable<JToken> tokens = node.SelectTokens(txtJPath.Text);
+                if (tokens.Count() > 0)
                 {
-                    txtJPathResult.Text = r.First().ToString();
+                    txtJPathResult.Text = tokens.First().ToString();
                 } else
                     txtJPathResult.Text = "";
             } catch (Exception exception)
